@@ -69,7 +69,7 @@ namespace Peregrine_SDM
         /// initializers in textual order, and this table would capture null for all four component
         /// tables. Its keys must be the same five strings as in Varients, because SFTPServer
         /// indexes both. A variant added to only one of them makes either the SFTP getters or ACP
-        /// and test5 throw KeyNotFoundException. The values are references to the static tables, so
+        /// and Components throw KeyNotFoundException. The values are references to the static tables, so
         /// every Config instance works on the same component data.
         /// </summary>
         private Dictionary<string, Dictionary<string, Me2components>> truck_Varients = new Dictionary<string, Dictionary<string, Me2components>>() {
@@ -93,7 +93,7 @@ namespace Peregrine_SDM
         /// and TorronixLegacy it changes both variants at once. Every table has the same 14 keys,
         /// so a slot looked up in the result exists whichever variant is selected.
         /// </summary>
-        public Dictionary<string, Me2components> test5()
+        public Dictionary<string, Me2components> Components()
         {
             return truck_Varients[SFTPServer];
         }

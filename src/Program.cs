@@ -18,7 +18,7 @@ namespace Peregrine_SDM
             {
                 Console.WriteLine("host: " + config.SFTPhostname());
                 Console.WriteLine("user: " + config.SFTPusername());
-                foreach (var slot in config.test5())
+                foreach (var slot in config.Components())
                     Console.WriteLine(slot.Key + ": " + slot.Value.name + " (" + string.Join(", ", slot.Value.binarie_name) + ")");
             }
             catch (KeyNotFoundException)

@@ -24,7 +24,7 @@ public class ConfigTests
     {
         var config = new Config { SFTPServer = "TORRONIX" };
         Assert.Throws<KeyNotFoundException>(() => config.SFTPhostname());
-        Assert.Throws<KeyNotFoundException>(() => config.test5());
+        Assert.Throws<KeyNotFoundException>(() => config.Components());
 
         config.SFTPServer = null;
         Assert.Throws<ArgumentNullException>(() => config.SFTPusername());
@@ -35,13 +35,13 @@ public class ConfigTests
     public void ModuleTableHasFourteenSlotsPerVariant()
     {
         var config = new Config();
-        Assert.Equal(14, config.test5().Count);
-        Assert.Equal("MONP", config.test5()["MON2"].name);
+        Assert.Equal(14, config.Components().Count);
+        Assert.Equal("MONP", config.Components()["MON2"].name);
 
         config.SFTPServer = "Torronix";
-        Assert.Equal(14, config.test5().Count);
-        Assert.Equal("N.A", config.test5()["MON3"].name);
-        Assert.Equal(new[] { "", "" }, config.test5()["MON3"].binarie_name);
+        Assert.Equal(14, config.Components().Count);
+        Assert.Equal("N.A", config.Components()["MON3"].name);
+        Assert.Equal(new[] { "", "" }, config.Components()["MON3"].binarie_name);
     }
 
     [Fact]
@@ -57,10 +57,10 @@ public class ConfigTests
     {
         var torronix = new Config { SFTPServer = "Torronix" };
         var legacy = new Config { SFTPServer = "TorronixLegacy" };
-        Assert.Same(torronix.test5(), legacy.test5());
+        Assert.Same(torronix.Components(), legacy.Components());
 
-        var symerio = new Config { SFTPServer = "SYMERIO" }.test5();
-        var ralvomex = new Config { SFTPServer = "RALVOMEX" }.test5();
+        var symerio = new Config { SFTPServer = "SYMERIO" }.Components();
+        var ralvomex = new Config { SFTPServer = "RALVOMEX" }.Components();
         Assert.NotSame(symerio, ralvomex);
         foreach (var slot in symerio)
         {
@@ -73,12 +73,12 @@ public class ConfigTests
     [Fact]
     public void ChangeThroughOneConfigIsSeenThroughANewOne()
     {
-        var acs = new Config { SFTPServer = "RALVOMEX" }.test5()["ACS"];
+        var acs = new Config { SFTPServer = "RALVOMEX" }.Components()["ACS"];
         var before = acs.timeout;
         try
         {
             acs.timeout = before + 1;
-            Assert.Equal(before + 1, new Config { SFTPServer = "RALVOMEX" }.test5()["ACS"].timeout);
+            Assert.Equal(before + 1, new Config { SFTPServer = "RALVOMEX" }.Components()["ACS"].timeout);
         }
         finally
         {
